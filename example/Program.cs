@@ -17,7 +17,7 @@ foreach (var drive in drives)
     {
         Name = drive.Name,
         DriveLetter = drive.Name,
-        VolumeLabel = drive.VolumeLabel,
+        VolumeLabel = drive.IsReady ? drive.VolumeLabel : null,
     };
     Console.WriteLine($"  Name: {row.Name}  DriveLetter: {row.DriveLetter}  VolumeLabel: {row.VolumeLabel}  Icon: {row.Icon}");
 }

@@ -38,7 +38,7 @@ namespace PC_Component_Info.Tests
             }
             finally
             {
-                Lang.Lang.Culture = null!;
+                Lang.Lang.Culture = null;
             }
         }
     }
